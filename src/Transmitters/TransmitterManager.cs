@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Assets.Nimbatus.Scripts.Common.Helpers;
-using Assets.Nimbatus.Scripts.Common.JsonDataHelpers;
-using Assets.Nimbatus.Scripts.DataHelpers;
 using Assets.Nimbatus.Scripts.Persistence;
-using Assets.Nimbatus.Scripts.UI.WindowManager;
 using Newtonsoft.Json;
 using System.IO;
 using System.Linq;
-using Assets.Nimbatus.Scripts.Helpers;
 using UnityEngine;
 
 namespace Assets.Nimbatus.Scripts.WorldObjects.Transmitters

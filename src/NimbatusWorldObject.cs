@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Assets.Nimbatus.Scripts.WorldObjects
+{
+    public class NimbatusWorldObject : MonoBehaviour
+    {
+    }
+}

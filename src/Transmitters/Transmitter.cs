@@ -1,0 +1,6 @@
+namespace Assets.Nimbatus.Scripts.WorldObjects.Transmitters
+{
+    public class Transmitter : NimbatusWorldObject
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Assets.Nimbatus.Scripts.World.Terrain
+{
+    public enum EObjectPlacement
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Assets.Nimbatus.Scripts.World.Terrain
+{
+    public class NimbatusTerrainChunk : MonoBehaviour
+    {
+    }
+}
