@@ -48,9 +48,7 @@ namespace Assets.Nimbatus.Scripts.WorldObjects.Transmitters
         /// </summary>
         public List<TransmitterEffect> GetActiveEffects()
         {
-            List<TransmitterEffect> result = new List<TransmitterEffect>();
-
-            return result;
+            return new List<TransmitterEffect>();
         }
 
         /// <summary>
